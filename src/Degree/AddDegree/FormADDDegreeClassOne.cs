@@ -57,8 +57,9 @@ namespace StudentInformation.Degree.AddDegree
             var avscore = a * 3 + b * 2 + c + d;
             // Dividing by 7d keeps the fraction; an int divisor would truncate 75.71 to 75.
             var finalscore = avscore / 7d;
-            // Only the label gets the result; Save reads avscore from txtResult instead.
+            // The label shows the result and txtResult holds it for Save.
             AvScore.Text = "RESULT: " + finalscore.ToString();
+            txtResult.Text = finalscore.ToString();
         }
 
         private void BtnSave_Click_1(object sender, EventArgs e)

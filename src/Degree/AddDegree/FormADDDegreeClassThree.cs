@@ -52,6 +52,7 @@ namespace StudentInformation.Degree.AddDegree
             // The 7d divisor forces floating-point division; an int 7 would truncate the result.
             double avr = sum / 7d;
             AvScore.Text = "RESULT: " + avr;
+            txtResult.Text = avr.ToString();
         }
 
         private void guna2PictureBox3_Click(object sender, EventArgs e)
@@ -85,8 +86,7 @@ namespace StudentInformation.Degree.AddDegree
             ht.Add("@network", Convert.ToInt32(txtdg2.Text));
             ht.Add("@computer", Convert.ToInt32(txtdg3.Text));
             ht.Add("@csharp", Convert.ToInt32(txtdg4.Text));
-            // The stored average comes from txtResult as typed, not from GetAverage, which only
-            // writes to the AvScore label.
+            // The stored average is what GetAverage put in txtResult.
             ht.Add("@avscore", txtResult.Text);
             ht.Add("@stID", Convert.ToInt32(cbSname.SelectedValue));
 

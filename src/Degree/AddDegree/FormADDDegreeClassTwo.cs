@@ -51,9 +51,9 @@ namespace StudentInformation.Degree.AddDegree {
             // The 7d literal forces floating-point division; with an int divisor the fraction
             // would be truncated.
             double av = total / 7d;
-            // The average is shown only in the label; txtResult is not filled here, and Save
-            // stores whatever txtResult holds.
+            // The average is shown in the label and put in txtResult, which Save stores.
             AvScore.Text = "RESULT: " + av;
+            txtResult.Text = av.ToString();
         }
 
         private void Result_Click(object sender, EventArgs e) {

@@ -89,8 +89,9 @@ namespace StudentInformation.Graduation.Model
             // 240+140+60+90 = 530, and 530/7 ≈ 75.71.
             int sum = (log * 3) + (math * 2) + hum + ara;
             double avg = sum / 7.00;
-            // Only the label is updated; txtResult, which is what gets saved, is left as typed.
+            // The label shows the average and txtResult, which is what gets saved, holds it.
             AvScore.Text = "RESULT: " + avg;
+            txtResult.Text = avg.ToString();
         }
 
 
@@ -130,8 +131,7 @@ namespace StudentInformation.Graduation.Model
             ht.Add("@math", Convert.ToInt32(txtdg2.Text));
             ht.Add("@human", Convert.ToInt32(txtdg3.Text));
             ht.Add("@arabic", Convert.ToInt32(txtdg4.Text));
-            // The average is stored exactly as typed in txtResult, not recomputed from the four
-            // scores.
+            // The stored average is what GetAverage put in txtResult.
             ht.Add("@avscore", txtResult.Text);
             ht.Add("@stID", Convert.ToInt32(cbSname.SelectedValue));
             if (MainClass.data_inser_update_delete(query, ht) > 0)

@@ -54,9 +54,10 @@ namespace StudentInformation.Graduation.Model
             int total = (db * 3) + (ds * 2) + oop + numana;
 
             // Weights are 3 for txtdg1, 2 for txtdg2 and 1 each for txtdg3 and txtdg4, so dividing
-            // by 7.0 gives the weighted mean; marks 80, 70, 60, 90 give 540 / 7.0 = 77.14...
+            // by 7.0 gives the weighted mean; marks 80, 70, 60, 90 give 530 / 7.0 = 75.71...
             double av = total / 7.0;
             AvScore.Text = "RESULT: " + av.ToString();
+            txtResult.Text = av.ToString();
         }
 
         private void guna2PictureBox3_Click(object sender, EventArgs e)
@@ -90,8 +91,7 @@ namespace StudentInformation.Graduation.Model
             ht.Add("@ds", Convert.ToInt32(txtdg2.Text));
             ht.Add("@oop", Convert.ToInt32(txtdg3.Text));
             ht.Add("@numana", Convert.ToInt32(txtdg4.Text));
-            // The stored average is whatever txtResult holds; GetAverage writes only to the
-            // AvScore label, so txtResult is not refreshed by it.
+            // The stored average is what txtResult holds, which GetAverage fills.
             ht.Add("@avscore", txtResult.Text);
             ht.Add("@stID", Convert.ToInt32(cbSname.SelectedValue));
 

@@ -80,9 +80,9 @@ namespace StudentInformation.Graduation.Model
             // average.
             double result = calculate / 7d;
 
-            // The computed value only reaches this label; txtResult, which is what gets saved, is
-            // left as typed.
+            // The computed value goes to this label and to txtResult, which is what gets saved.
             AvScore.Text = "RESULT: " + result;
+            txtResult.Text = result.ToString();
         }
 
 
