@@ -55,6 +55,23 @@ namespace StudentInformation
         }
 
         /// <summary>
+        /// Returns true when every box holds a whole number; else shows a message and returns false.
+        /// </summary>
+        public static bool MarksValid(params Control[] boxes)
+        {
+            foreach (Control box in boxes)
+            {
+                int mark;
+                if (!int.TryParse(box.Text, out mark))
+                {
+                    MessageBox.Show("Enter a whole number in every mark box.");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Empties the form's text boxes and clears its combo boxes' selection.
         /// </summary>
         public static void ClearAll(Form F)

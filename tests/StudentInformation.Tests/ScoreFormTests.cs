@@ -85,6 +85,44 @@ namespace StudentInformation.Tests
         }
 
         [Fact]
+        public void RefusesAnEmptyMarkWithAMessage()
+        {
+            string name = "Student " + Guid.NewGuid().ToString("N");
+            int stID = Db.AddStudent(name, className);
+            Form form = Open(formName);
+            int messages = 0;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    messages++;
+                    dialog.Close();
+                }
+            };
+            try
+            {
+                ComboBox combo = (ComboBox)form.Controls["cbSname"];
+                combo.SelectedIndex = combo.FindStringExact(name);
+                form.Controls["txtdg1"].Text = "80";
+                form.Controls["txtdg2"].Text = "70";
+                form.Controls["txtdg3"].Text = "90";
+                closer.Start();
+                Press(form, "guna2Button1");
+                Press(form, "BtnSave");
+
+                Assert.Equal(2, messages);
+                Assert.Equal("", form.Controls["txtResult"].Text);
+                Assert.Equal(0, Rows(stID).Rows.Count);
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void EditsTheRowItIsOpenedWith()
         {
             int stID = Db.AddStudent("Student " + Guid.NewGuid().ToString("N"), className);

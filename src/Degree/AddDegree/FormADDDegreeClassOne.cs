@@ -45,7 +45,10 @@ namespace StudentInformation.Degree.AddDegree
 
         void GetAverage()
         {
-            // Empty or non-numeric text throws FormatException here.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             var a = Convert.ToInt32(txtdg1.Text);
             var b = Convert.ToInt32(txtdg2.Text);
             var c = Convert.ToInt32(txtdg3.Text);
@@ -64,6 +67,10 @@ namespace StudentInformation.Degree.AddDegree
 
         private void BtnSave_Click_1(object sender, EventArgs e)
         {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             string myQuery = "";
             if (editid == 0)
             {

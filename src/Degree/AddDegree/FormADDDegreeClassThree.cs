@@ -39,8 +39,10 @@ namespace StudentInformation.Degree.AddDegree
 
         private void GetAverage()
         {
-            // Convert.ToInt32 throws FormatException on blank or non-numeric text, so every mark
-            // box must hold a whole number first.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             int lang1 = Convert.ToInt32(txtdg1.Text);
             int lang2 = Convert.ToInt32(txtdg2.Text);
             int lang3 = Convert.ToInt32(txtdg3.Text);
@@ -67,6 +69,10 @@ namespace StudentInformation.Degree.AddDegree
 
         private void BtnSave_Click_1(object sender, EventArgs e)
         {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             string savequery = "";
 
             if (editid == 0)

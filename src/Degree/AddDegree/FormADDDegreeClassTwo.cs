@@ -38,8 +38,9 @@ namespace StudentInformation.Degree.AddDegree {
         }
 
         private void GetAverage() {
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text, so every mark
-            // box must hold a whole number first.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4)) {
+                return;
+            }
             int s1 = Convert.ToInt32(txtdg1.Text);
             int s2 = Convert.ToInt32(txtdg2.Text);
             int s3 = Convert.ToInt32(txtdg3.Text);
@@ -65,6 +66,9 @@ namespace StudentInformation.Degree.AddDegree {
         }
 
         private void BtnSave_Click_2(object sender, EventArgs e) {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4)) {
+                return;
+            }
             string query = "";
             if (editid == 0) {
                 query = @"INSERT INTO ScoreC2 Values(

@@ -78,8 +78,10 @@ namespace StudentInformation.Graduation.Model
 
         private void GetAverage()
         {
-            // Convert.ToInt32 throws on empty or non-numeric text, and nothing here catches it, so
-            // every score box must hold a whole number first.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             int log = Convert.ToInt32(txtdg1.Text);
             int math = Convert.ToInt32(txtdg2.Text);
             int hum = Convert.ToInt32(txtdg3.Text);
@@ -111,6 +113,10 @@ namespace StudentInformation.Graduation.Model
 
         private void BtnSave_Click_1(object sender, EventArgs e)
         {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             string query = "";
 
             if (editid == 0)

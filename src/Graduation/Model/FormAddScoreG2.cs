@@ -44,8 +44,10 @@ namespace StudentInformation.Graduation.Model
 
         private void GetAverage()
         {
-            // Convert.ToInt32 throws on empty or non-numeric text, so all four boxes must hold
-            // whole numbers.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             int db = Convert.ToInt32(txtdg1.Text);
             int ds = Convert.ToInt32(txtdg2.Text);
             int oop = Convert.ToInt32(txtdg3.Text);
@@ -72,6 +74,10 @@ namespace StudentInformation.Graduation.Model
 
         private void BtnSave_Click_1(object sender, EventArgs e)
         {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             string query = "";
 
             if (editid == 0)

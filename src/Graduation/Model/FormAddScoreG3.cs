@@ -66,8 +66,10 @@ namespace StudentInformation.Graduation.Model
 
         private void GetAverage()
         {
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text, so every box
-            // must hold a whole number before Result is pressed.
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             int math = Convert.ToInt32(txtdg1.Text);
             int urdu = Convert.ToInt32(txtdg2.Text);
             int english = Convert.ToInt32(txtdg3.Text);
@@ -113,6 +115,10 @@ namespace StudentInformation.Graduation.Model
 
         private void BtnSave_Click_1(object sender, System.EventArgs e)
         {
+            if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4))
+            {
+                return;
+            }
             string updatequery = "";
             if (editid == 0)
             {
