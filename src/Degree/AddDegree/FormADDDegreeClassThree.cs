@@ -43,14 +43,14 @@ namespace StudentInformation.Degree.AddDegree
             {
                 return;
             }
-            int lang1 = Convert.ToInt32(txtdg1.Text);
-            int lang2 = Convert.ToInt32(txtdg2.Text);
-            int lang3 = Convert.ToInt32(txtdg3.Text);
-            int lang4 = Convert.ToInt32(txtdg4.Text);
+            int ai = Convert.ToInt32(txtdg1.Text);
+            int network = Convert.ToInt32(txtdg2.Text);
+            int computer = Convert.ToInt32(txtdg3.Text);
+            int csharp = Convert.ToInt32(txtdg4.Text);
 
             // Weights are 1, 3, 1 and 2 for txtdg1..txtdg4, so dividing by 7 gives a weighted
             // mean; marks 70, 80, 90, 60 give (70+240+90+120)/7 = 74.29.
-            int sum = lang1 + 3 * lang2 + lang3 + lang4 * 2;
+            int sum = ai + 3 * network + computer + csharp * 2;
             // The 7d divisor forces floating-point division; an int 7 would truncate the result.
             double avr = sum / 7d;
             AvScore.Text = "RESULT: " + avr;

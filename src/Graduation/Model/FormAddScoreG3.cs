@@ -70,14 +70,14 @@ namespace StudentInformation.Graduation.Model
             {
                 return;
             }
-            int math = Convert.ToInt32(txtdg1.Text);
-            int urdu = Convert.ToInt32(txtdg2.Text);
-            int english = Convert.ToInt32(txtdg3.Text);
-            int computer = Convert.ToInt32(txtdg4.Text);
+            int ai = Convert.ToInt32(txtdg1.Text);
+            int network = Convert.ToInt32(txtdg2.Text);
+            int computer = Convert.ToInt32(txtdg3.Text);
+            int csharp = Convert.ToInt32(txtdg4.Text);
 
             // Weights are 1, 3, 1 and 2, so the divisor 7 is their sum; scores 80, 70, 90, 60 give
             // (80+210+90+120)/7 = 71.43.
-            int calculate = math + (urdu * 3) + english + (computer * 2);
+            int calculate = ai + (network * 3) + computer + (csharp * 2);
             // The 7d literal forces floating-point division; an int divisor would truncate the
             // average.
             double result = calculate / 7d;
