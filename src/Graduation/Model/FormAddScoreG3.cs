@@ -119,32 +119,32 @@ namespace StudentInformation.Graduation.Model
             {
                 return;
             }
-            string updatequery = "";
+            string query = "";
             if (editid == 0)
             {
                 // Positional VALUES depend on the table's column order: four scores, avscore, then
                 // stID.
-                updatequery = "INSERT INTO ScoreC3 Values(@Ai,@network,@computer,@csharp,@avscore,@stID)";
+                query = "INSERT INTO ScoreC3 Values(@Ai,@network,@computer,@csharp,@avscore,@stID)";
             }
             else
             {
-                updatequery = "UPDATE ScoreC3 SET Ai = @Ai,network = @network ,computer = @computer , csharp = @csharp,avscore = @avscore  where sc3ID = @sc3ID";
+                query = "UPDATE ScoreC3 SET Ai = @Ai,network = @network ,computer = @computer , csharp = @csharp,avscore = @avscore  where sc3ID = @sc3ID";
             }
 
-            System.Collections.Hashtable conn = new System.Collections.Hashtable();
+            System.Collections.Hashtable ht = new System.Collections.Hashtable();
 
             // Both statements receive every parameter; the insert leaves @sc3ID unused and the
             // update leaves @stID unused.
-            conn.Add("@sc3ID", editid);
-            conn.Add("@Ai", Convert.ToInt32(txtdg1.Text));
-            conn.Add("@network", Convert.ToInt32(txtdg2.Text));
-            conn.Add("@computer", Convert.ToInt32(txtdg3.Text));
-            conn.Add("@csharp", Convert.ToInt32(txtdg4.Text));
-            conn.Add("@avscore", txtResult.Text);
-            conn.Add("@stID", Convert.ToInt32(cbSname.SelectedValue));
+            ht.Add("@sc3ID", editid);
+            ht.Add("@Ai", Convert.ToInt32(txtdg1.Text));
+            ht.Add("@network", Convert.ToInt32(txtdg2.Text));
+            ht.Add("@computer", Convert.ToInt32(txtdg3.Text));
+            ht.Add("@csharp", Convert.ToInt32(txtdg4.Text));
+            ht.Add("@avscore", txtResult.Text);
+            ht.Add("@stID", Convert.ToInt32(cbSname.SelectedValue));
 
 
-            if (MainClass.data_inser_update_delete(updatequery, conn) > 0)
+            if (MainClass.data_inser_update_delete(query, ht) > 0)
             {
                 FormAlert alert = new FormAlert();
                 alert.ShowAlert("Saved Successfully", FormAlert.enumtype.Success);
