@@ -49,17 +49,17 @@ namespace StudentInformation.Degree.AddDegree
             {
                 return;
             }
-            var a = Convert.ToInt32(txtdg1.Text);
-            var b = Convert.ToInt32(txtdg2.Text);
-            var c = Convert.ToInt32(txtdg3.Text);
-            var d = Convert.ToInt32(txtdg4.Text);
+            var logic = Convert.ToInt32(txtdg1.Text);
+            var math = Convert.ToInt32(txtdg2.Text);
+            var human = Convert.ToInt32(txtdg3.Text);
+            var arabic = Convert.ToInt32(txtdg4.Text);
 
 
             // Weights are 3,2,1,1, so the divisor 7 is their sum. For 80,70,60,90 this gives
             // 240+140+60+90 = 530, and 530/7 ≈ 75.71.
-            var avscore = a * 3 + b * 2 + c + d;
+            var total = logic * 3 + math * 2 + human + arabic;
             // Dividing by 7d keeps the fraction; an int divisor would truncate 75.71 to 75.
-            var finalscore = avscore / 7d;
+            var finalscore = total / 7d;
             // The label shows the result and txtResult holds it for Save.
             AvScore.Text = "RESULT: " + finalscore.ToString();
             txtResult.Text = finalscore.ToString();

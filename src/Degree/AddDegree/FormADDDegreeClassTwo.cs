@@ -41,14 +41,14 @@ namespace StudentInformation.Degree.AddDegree {
             if (!MainClass.MarksValid(txtdg1, txtdg2, txtdg3, txtdg4)) {
                 return;
             }
-            int s1 = Convert.ToInt32(txtdg1.Text);
-            int s2 = Convert.ToInt32(txtdg2.Text);
-            int s3 = Convert.ToInt32(txtdg3.Text);
-            int s4 = Convert.ToInt32(txtdg4.Text);
+            int db = Convert.ToInt32(txtdg1.Text);
+            int ds = Convert.ToInt32(txtdg2.Text);
+            int oop = Convert.ToInt32(txtdg3.Text);
+            int numana = Convert.ToInt32(txtdg4.Text);
             // Weights are 3, 2, 1 and 1, so the divisor 7 is their sum; change both together.
             // Example: 80, 70, 60 and 90 give 240 + 140 + 60 + 90 = 530, and 530 / 7 is about
             // 75.71.
-            int total = (s1 * 3) + (s2 * 2) + (s3) + (s4);
+            int total = (db * 3) + (ds * 2) + oop + numana;
             // The 7d literal forces floating-point division; with an int divisor the fraction
             // would be truncated.
             double av = total / 7d;

@@ -77,10 +77,10 @@ namespace StudentInformation.Graduation.Model
 
             // Weights are 1, 3, 1 and 2, so the divisor 7 is their sum; scores 80, 70, 90, 60 give
             // (80+210+90+120)/7 = 71.43.
-            int calculate = ai + (network * 3) + computer + (csharp * 2);
+            int total = ai + (network * 3) + computer + (csharp * 2);
             // The 7d literal forces floating-point division; an int divisor would truncate the
             // average.
-            double result = calculate / 7d;
+            double result = total / 7d;
 
             // The computed value goes to this label and to txtResult, which is what gets saved.
             AvScore.Text = "RESULT: " + result;
